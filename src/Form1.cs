@@ -6,6 +6,28 @@ namespace ADRF6820
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+
+            // The long lists hold one entry a code, 0 up, since the read-back selects an entry
+            // by the field's code.
+            AddCodes(16, combobox_VCO_LDO_R2SEL, combobox_VCO_LDO_R4SEL, combobox_rfdsa_sel, combobox_mix_rdac,
+                combobox_mix_cdac, combobox_ILO, combobox_QLO, combobox_IP2CORRI, combobox_IP2CORRQ);
+            AddCodes(64, combobox_bleed, combobox_BAND_tc11, comboBox_BAND_tc10, combobox_amp);
+            AddCodes(128, comboBox_VTUNE_DAC_SLOPE);
+            AddCodes(256, combobox_DCOFFI, combobox_DCOFFQ);
+            AddCodes(512, comboBox_VTUNE_DAC_OFFSET);
+            AddCodes(5646, combobox_dith_val);
+        }
+
+        static void AddCodes(int count, params ComboBox[] lists)
+        {
+            object[] codes = new object[count];
+            for (int code = 0; code < count; code++) codes[code] = code.ToString();
+            foreach (ComboBox list in lists) list.Items.AddRange(codes);
+        }
+
         /// <summary>
         /// Most controls are public fields rather than properties, so code outside this class can
         /// read and set them directly. Making one private or renaming it breaks any such access at
