@@ -337,6 +337,8 @@ namespace ADRF6820
             mainform.combobox_BWSEL.SelectedValueChanged += new EventHandler(combobox_BWSEL_SelectedValueChanged);
 
             mainform.combobox_BB_BIAS.SelectedValueChanged += new EventHandler(combobox_BB_BIAS_SelectedValueChanged);
+            mainform.combobox_IP2CORRI.SelectedValueChanged += new EventHandler(combobox_IP2CORRI_SelectedValueChanged);
+            mainform.combobox_IP2CORRQ.SelectedValueChanged += new EventHandler(combobox_IP2CORRQ_SelectedValueChanged);
 
             //Register 40
             mainform.combobox_clk_edge.SelectedValueChanged += new EventHandler(CLK_EDGE_SelectedValueChanged);
@@ -916,9 +918,8 @@ namespace ADRF6820
                 lines[3] = "0x02:" + mainform.textBox_read_0x2.Text;
                 lines[4] = "0x03:" + mainform.textBox_read_0x3.Text;
                 lines[5] = "0x04:" + mainform.textBox_read_0x4.Text;
-                // The comparison is case-sensitive, and SIF is set to "TC11" in Main, so this
-                // branch chooses between the read value and a fixed 0x0000 by exact text.
-                if (SIF == "tc11")
+                // Register 16 is saved as read for TC11, and as 0x0000 otherwise.
+                if (SIF == "TC11")
                 {
                     lines[6] = "0x10:" + mainform.textBox_read_0x10.Text;
                 }
@@ -1031,7 +1032,7 @@ namespace ADRF6820
 
         private static void textBox_ref_in_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
 
                 // Only the Return key applies the value. double.Parse throws on text that is not a
@@ -1068,7 +1069,7 @@ namespace ADRF6820
 
         private static void textBox_step_size_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 lo_out_step_size = double.Parse(mainform.textBox_step_size.Text);
 
@@ -1078,7 +1079,7 @@ namespace ADRF6820
 
         private static void textBox_step_size_mult_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 lo_out_step_size_mult = double.Parse(mainform.textBox_step_size_mult.Text);
                 if (!read_back_file) calc_synth();
@@ -1091,7 +1092,7 @@ namespace ADRF6820
 
         private static void textBox_lo_out_freq_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 lo_out_freq = double.Parse(mainform.textBox_lo_out_freq.Text);
                 if (!read_back_file) calc_synth();
@@ -1658,12 +1659,13 @@ namespace ADRF6820
         {
             DIV_MODE = mainform.combobox_div_mode.SelectedIndex;
 
-            // DIV_MODE is bit 11 above the 11-bit INT. This handler sets Address and Data, but
-            // Write_Click sends whatever the address and data text boxes currently hold.
+            // DIV_MODE is bit 11 above the 11-bit INT.
             Reg02 = (int)(INT + (2048 * DIV_MODE));
 
             Address = 2; 
             Data = (UInt16)Reg02;
+            mainform.textbox_Address.Text = "2";
+            mainform.textbox_write_Data.Text = string.Format("{0}", Reg02);
             Write_Click(null, null);
 
             // The step-size box is hidden in integer mode because the inc and dec buttons then
@@ -2324,6 +2326,20 @@ namespace ADRF6820
 
 
 
+            //read reg43
+                myDevice.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;
+                mainform.textbox_Address.Text = "5";
+                mainform.textbox_write_Data.Text = "0";
+                Write_Click(null, null);
+                myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
+                myDevice.ControlEndPt.Value = 67;
+                xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
+                mainform.textBox_read_0x43.Text = string.Format("0x{0:x4}", (256 * buf[0] + buf[1]));
+                Reg43_read = 256 * buf[0] + buf[1];
+                Reg43 = Reg43_read;
+
+
+
                 //read reg42
                 myDevice.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;
                 mainform.textbox_Address.Text = "5";
@@ -2344,21 +2360,6 @@ namespace ADRF6820
                 // the dither value.
                 mainform.combobox_dith_mag.SelectedIndex =  (Reg42_read & 0x0006) / 2;
                 mainform.combobox_dith_en.SelectedIndex =  (Reg42_read & 0x0008) / 8;
-                mainform.combobox_sdm_divd_clr.SelectedIndex = (Reg42_read & 0x0002) / 2;
-
-            //read reg43
-                myDevice.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;
-                mainform.textbox_Address.Text = "5";
-                mainform.textbox_write_Data.Text = "0";
-                Write_Click(null, null);
-                myDevice.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
-                myDevice.ControlEndPt.Value = 67;
-                xferdatasuccess = myDevice.ControlEndPt.XferData(ref buf, ref buf_len);
-                mainform.textBox_read_0x43.Text = string.Format("0x{0:x4}", (256 * buf[0] + buf[1]));
-                Reg43_read = 256 * buf[0] + buf[1];
-                Reg43 = Reg43_read;
-
-
 
             //read reg44
                 myDevice.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;

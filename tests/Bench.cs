@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -26,8 +29,14 @@ namespace ADRF6820.Tests
         /// </summary>
         public static void Prepare(params string[] board)
         {
+            // Program's fields start as they do in a new process.
+            foreach (FieldInfo field in typeof(Program).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+            typeof(Program).TypeInitializer.Invoke(null, null);
+
             string output = AppDomain.CurrentDomain.BaseDirectory;
-            string dir = Path.Combine(Path.GetTempPath(), "adrf6820-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(output, "bench");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
             Directory.CreateDirectory(dir);
             foreach (string file in new[] { "ADRF6820_BlockDiagram.jpg", "ADRF6612_20.hex" })
                 File.Copy(Path.Combine(output, file), Path.Combine(dir, file));
@@ -39,15 +48,70 @@ namespace ADRF6820.Tests
 
         public static void Unplug() { File.Delete(BoardFile); }
 
+        static SortedDictionary<int, int> Chip()
+        {
+            var registers = new SortedDictionary<int, int>();
+            foreach (string[] parts in File.ReadAllLines(BoardFile).Select(line => line.Split(':')))
+                registers[Convert.ToInt32(parts[0], 16)] = Convert.ToInt32(parts[1], 16);
+            return registers;
+        }
+
         /// <summary>The value the board's chip holds in a register; 0 where it was never written.</summary>
         public static int Register(int address)
         {
-            foreach (string line in File.ReadAllLines(BoardFile))
+            int value;
+            Chip().TryGetValue(address, out value);
+            return value;
+        }
+
+        /// <summary>Edits the board file's line for a register, as a person sets what the chip holds.</summary>
+        public static void SetRegister(int address, int value)
+        {
+            SortedDictionary<int, int> registers = Chip();
+            registers[address] = value;
+            Plug(registers.Select(r => string.Format("0x{0:x2}:0x{1:x4}", r.Key, r.Value)).ToArray());
+        }
+
+        /// <summary>A user's click on a check box: it toggles, then raises Click.</summary>
+        public static void Click(CheckBox box)
+        {
+            typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>A user typing text into a box and pressing Return.</summary>
+        public static void Enter(TextBox box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        /// <summary>
+        /// Answers the next file dialog as a user would: types the path into its file name box and
+        /// presses its Save or Open button.
+        /// </summary>
+        public static void AnswerFileDialog(string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
             {
-                string[] parts = line.Split(':');
-                if (Convert.ToInt32(parts[0], 16) == address) return Convert.ToInt32(parts[1], 16);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form);
+                if (dialog == null) return;
+                timer.Dispose();
+                List<Control> controls = Descendants(dialog).ToList();
+                Label caption = controls.OfType<Label>().First(l => l.Text == "File name:");
+                controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => Math.Abs(c.Top - caption.Top)).First().Text = path;
+                controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+            timer.Start();
+        }
+
+        static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in Descendants(child)) yield return inner;
             }
-            return 0;
         }
 
         /// <summary>Runs Main with these arguments on a UI thread of its own.</summary>

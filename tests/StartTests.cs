@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Xunit;
 
@@ -59,6 +60,18 @@ namespace ADRF6820.Tests
             Bench.Main("load");
             Assert.Equal(".hex file successfully loaded", Bench.Form.textBox_hex_file_loaded.Text);
             Assert.Equal(3, Bench.Register(1));
+        }
+
+        [Fact]
+        public void CommandLineLabelsAreHexAndItsBitsAreMostSignificantFirst()
+        {
+            Bench.Prepare("0x21:0x0001");
+            Bench.Main("45", "1000000000000001");
+            Assert.Equal(0x8001, Bench.Register(69));
+            Bench.Main("46", "0x000000000000011");
+            Assert.Equal(1, Bench.Register(100));
+            Assert.Throws<ArgumentOutOfRangeException>(() => Bench.Main("30", "101"));
+            Assert.Equal(0, Bench.Register(48));
         }
     }
 }
