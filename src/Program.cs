@@ -2108,6 +2108,11 @@ namespace ADRF6820
                 
                 Reg22_read = 256 * buf[0] + buf[1];
                 Reg22 = Reg22_read;
+                // Checked set from code raises no Click, so the divider fields are taken here,
+                // before any handler below rewrites register 34 or the LO is computed from them.
+                DIV4_EN = (Reg22_read & 0x0008) / 8;
+                DIV8_EN = (Reg22_read & 0x0010) / 16;
+                DRVDIV2_EN = (Reg22_read & 0x0020) / 32;
 
                 // VCO_SEL is bits 0..2, and codes above 4 are clamped to index 4.
                 if ((Reg22_read & 0x0007) > 0x0004)
@@ -2394,12 +2399,12 @@ namespace ADRF6820
                 Reg45_read = 256 * buf[0] + buf[1];
                 Reg45 = Reg45_read;
 
-                // Bits 0..5 feed the amp selection, bits 6..11 feed the BAND selection and bit 12
-                // feeds VCO_BAND_SRC.
+                // Bits 0..5 feed the amp selection, bits 6..11 feed the BAND selection and bit 13
+                // feeds VCO_BAND_SRC, where its handler writes it.
                 mainform.combobox_amp.SelectedIndex = Reg45_read & 0x003F;
                     mainform.combobox_BAND_tc11.SelectedIndex = (Reg45_read  & 0x0FC0) / 64;
 
-                mainform.combobox_VCO_BAND_SRC.SelectedIndex = (Reg45_read & 0x1000) / 4096;
+                mainform.combobox_VCO_BAND_SRC.SelectedIndex = (Reg45_read & 0x2000) / 8192;
 
 
 
@@ -2575,14 +2580,15 @@ namespace ADRF6820
         /// <summary>
         /// Runs on hot-plug and also directly from Main when a device is already present. It
         /// rebuilds the device list and re-selects the board by VID 0x456 and PID 0x7050. If that
-        /// lookup fails, myDevice is null and the calls below throw.
+        /// lookup fails, the device attached is another one, and transfers stay skipped.
         /// </summary>
         private static void usbDevices_DeviceAttached(object sender, EventArgs e)
         {
-            usb_connected = true;
             usbDevices = new USBDeviceList(CyConst.DEVICES_CYUSB);
 
             myDevice = usbDevices[0x456, 0x7050] as CyFX2Device;
+            usb_connected = myDevice != null;
+            if (!usb_connected) return;
             mainform.textBox_usb_connected.Text = "FX2 USB device found, connected";
             mainform.textBox_usb_connected.BackColor = Color.Green;
 

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Reflection;
 using Xunit;
 
 namespace ADRF6820.Tests
@@ -26,6 +28,12 @@ namespace ADRF6820.Tests
                 Assert.Equal("FX2 USB device disconnected", form.textBox_usb_connected.Text);
                 Assert.Equal(".hex file is unloaded", form.textBox_hex_file_loaded.Text);
                 Assert.Equal(Color.Yellow, form.textBox_hex_file_loaded.BackColor);
+
+                // Another device on the same driver is attached: the board is still not there.
+                typeof(Program).GetMethod("usbDevices_DeviceAttached", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { null, EventArgs.Empty });
+                Assert.Equal("FX2 USB device disconnected", form.textBox_usb_connected.Text);
+                form.button_write.PerformClick();
             });
         }
     }

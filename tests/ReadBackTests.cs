@@ -45,6 +45,27 @@ namespace ADRF6820.Tests
         }
 
         [Fact]
+        public void FieldsAreReadFromTheBitsTheirHandlersWrite()
+        {
+            Bench.Prepare("0x21:0x0001");
+            Bench.Window(() =>
+            {
+                Bench.SetRegister(3, 64);
+                Bench.SetRegister(4, 3072);
+                Bench.SetRegister(0x22, 0x000a);
+                Bench.SetRegister(0x45, 0x2000);
+                Form.button_dut_to_gui.PerformClick();
+                Assert.True(Form.checkbox_DIV4_EN.Checked);
+                Assert.Equal("1000", Form.textBox_lo_out_freq.Text);
+                Assert.Equal("25", Form.textBox_step_size.Text);
+                Form.combobox_LO_DRV_LVL.SelectedIndex = 1;
+                Assert.Equal(0x004a, Bench.Register(34));
+                Assert.Equal(1, Form.combobox_VCO_BAND_SRC.SelectedIndex);
+                Assert.Equal(0x2000, Bench.Register(69));
+            });
+        }
+
+        [Fact]
         public void DitherValueIsReadAfterItsRegisterSoAStartKeepsIt()
         {
             Bench.Prepare("0x21:0x0001");
