@@ -158,7 +158,7 @@ namespace ADRF6820
         static int GUI_offset_yy;
         static int GUI_offset_xx;
 
-        static string[] arggs;
+        static string[] command_line_args;
         static bool script_enabled; 
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace ADRF6820
         [STAThread]
         static void Main(string[] args)
         {
-            arggs = args;
+            command_line_args = args;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
@@ -263,7 +263,7 @@ namespace ADRF6820
             mainform.checkbox_reg01_b5.Click += new EventHandler(checkbox_reg01_b5_Click);
             mainform.comboBoxLO_Output.SelectedIndexChanged += new EventHandler(comboBoxLO_Output_SelectedIndexChanged);
             mainform.checkbox_reg01_b10.Click += new EventHandler(checkbox_reg01_b10_Click);
-            mainform.comboBox_QUAD_DIV_EN.SelectedIndexChanged += new EventHandler(comboBox_QUAD_DIV_EN_Click);
+            mainform.comboBox_QUAD_DIV_EN.SelectedIndexChanged += new EventHandler(comboBox_QUAD_DIV_EN_SelectedIndexChanged);
 
 
            
@@ -294,7 +294,7 @@ namespace ADRF6820
             
             //Register 21
             mainform.combobox_ref_mux_sel.SelectedValueChanged += new EventHandler(REF_MUX_SEL_SelectedValueChanged);
-            mainform.combobox_PFD_Polarity.SelectedValueChanged += new EventHandler(PFD_Polarit_SelectedValueChanged);
+            mainform.combobox_PFD_Polarity.SelectedValueChanged += new EventHandler(PFD_Polarity_SelectedValueChanged);
             mainform.combobox_ref_div_sel.SelectedValueChanged += new EventHandler(REF_SEL_SelectedValueChanged);
 
 
@@ -358,8 +358,8 @@ namespace ADRF6820
             mainform.combobox_VCO_BAND_SRC.SelectedValueChanged += new EventHandler(VCO_BAND_SRC_SelectedValueChanged);
             mainform.combobox_VTUNE_CTRL_tc10.SelectedValueChanged += new EventHandler(combobox_VTUNE_CTRL_tc10_SelectedValueChanged);
             mainform.combobox_VTUNE_CTRL_tc11.SelectedValueChanged += new EventHandler(combobox_VTUNE_CTRL_tc11_SelectedValueChanged);
-            mainform.combobox_BAND_tc11.SelectedIndexChanged += new EventHandler(combobox_BAND_tc10_SelectedValueChanged);
-            mainform.comboBox_BAND_tc10.SelectedIndexChanged += new EventHandler(comboBox_BAND_tc11_SelectedValueChanged);
+            mainform.combobox_BAND_tc11.SelectedIndexChanged += new EventHandler(combobox_BAND_tc11_SelectedValueChanged);
+            mainform.comboBox_BAND_tc10.SelectedIndexChanged += new EventHandler(comboBox_BAND_tc10_SelectedValueChanged);
             mainform.combobox_amp.SelectedValueChanged += new EventHandler(AMP_SelectedValueChanged);
           
                 mainform.comboBox_VTUNE_DAC_OFFSET.SelectedValueChanged += new EventHandler(comboBox_VTUNE_DAC_OFFSET_SelectedValueChanged); 
@@ -625,7 +625,7 @@ namespace ADRF6820
         /// <summary>
         /// QUAD_DIV_EN is bit 9 of register 1. Only index 1 sets it.
         /// </summary>
-        private static void comboBox_QUAD_DIV_EN_Click(object sender, EventArgs e)
+        private static void comboBox_QUAD_DIV_EN_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (mainform.comboBox_QUAD_DIV_EN.SelectedIndex == 1)
             {
@@ -1046,23 +1046,23 @@ namespace ADRF6820
 
         private static void button_dec_Click(object sender, EventArgs e)
         {
-            double arg0 = double.Parse(mainform.textBox_step_size_mult.Text);
+            double step_size_mult = double.Parse(mainform.textBox_step_size_mult.Text);
 
             // In fractional mode the step is given in kHz, hence the division by 1000. For
             // example, a multiplier of 4 with a 25 kHz step moves the LO by 0.1 MHz. In integer
             // mode each unit moves by pfd_freq.
-            if (DIV_MODE == 0) lo_out_freq = lo_out_freq - (arg0 * ((lo_out_step_size / 1000) * 1));
-            else lo_out_freq = lo_out_freq - (pfd_freq * arg0);
+            if (DIV_MODE == 0) lo_out_freq = lo_out_freq - (step_size_mult * ((lo_out_step_size / 1000) * 1));
+            else lo_out_freq = lo_out_freq - (pfd_freq * step_size_mult);
 
             calc_synth();
         }
 
         private static void button_inc_Click(object sender, EventArgs e)
         {
-            double arg0 = double.Parse(mainform.textBox_step_size_mult.Text);
+            double step_size_mult = double.Parse(mainform.textBox_step_size_mult.Text);
 
-            if (DIV_MODE == 0) lo_out_freq = lo_out_freq + (arg0 * ((lo_out_step_size / 1000) * 1 ));
-            else lo_out_freq = lo_out_freq + (pfd_freq * arg0);
+            if (DIV_MODE == 0) lo_out_freq = lo_out_freq + (step_size_mult * ((lo_out_step_size / 1000) * 1 ));
+            else lo_out_freq = lo_out_freq + (pfd_freq * step_size_mult);
 
             calc_synth();
         }
@@ -1299,7 +1299,7 @@ namespace ADRF6820
             Write_Click(null, null);
         }
 
-        private static void combobox_BAND_tc10_SelectedValueChanged(object sender, EventArgs e)
+        private static void combobox_BAND_tc11_SelectedValueChanged(object sender, EventArgs e)
         {
             BAND = mainform.comboBox_BAND_tc10.SelectedIndex;
 
@@ -1316,7 +1316,7 @@ namespace ADRF6820
             Write_Click(null, null);
         }
 
-        private static void comboBox_BAND_tc11_SelectedValueChanged(object sender, EventArgs e)
+        private static void comboBox_BAND_tc10_SelectedValueChanged(object sender, EventArgs e)
         {
             BAND = mainform.combobox_BAND_tc11.SelectedIndex;
 
@@ -1629,7 +1629,7 @@ namespace ADRF6820
 
         }
 
-        private static void PFD_Polarit_SelectedValueChanged(object sender, EventArgs e)
+        private static void PFD_Polarity_SelectedValueChanged(object sender, EventArgs e)
         {
             PFD_Polarity = mainform.combobox_PFD_Polarity.SelectedIndex;
 
@@ -2594,7 +2594,7 @@ namespace ADRF6820
 
 
 
-            if (arggs.Length == 0)  
+            if (command_line_args.Length == 0)  
             {
                 // Reset(1) holds the FX2 CPU while the firmware is loaded into RAM, and Reset(0)
                 // releases it. The firmware file is loaded from the working directory. It is
@@ -2605,9 +2605,9 @@ namespace ADRF6820
                 myDevice.Reset(0x00);
             }
 
-            if (arggs.Length == 1)
+            if (command_line_args.Length == 1)
             {
-                if (arggs[0] == "load")
+                if (command_line_args[0] == "load")
                 {
                     myDevice.Reset(0x01);
                     loaded = myDevice.LoadExternalRam("ADRF6612_20.hex");
