@@ -583,7 +583,7 @@ namespace ADRF6820
 
             mainform.textbox_Address.Text = "16";
             mainform.textbox_write_Data.Text = string.Format("{0}", Reg10);
-            Write_Click(null, null); ;
+            Write_Click(null, null);
         }
 
         private static void checkbox_reg10_b3_Click(object sender, EventArgs e)
@@ -975,12 +975,8 @@ namespace ADRF6820
             ofdlg.Filter = "Register File|*.txt";
             if (ofdlg.ShowDialog() == DialogResult.OK)
             {
-                string[] lines = null;
-                string contents;
                 string filename = ofdlg.FileName;
-
-                contents = File.ReadAllText(filename);
-                lines = File.ReadAllLines(filename);
+                string[] lines = File.ReadAllLines(filename);
 
 
                 // Starts at line 2 because line 0 is the timestamp and line 1 is the PFD
@@ -994,14 +990,11 @@ namespace ADRF6820
                     Write_Click(null, null);
                 }
 
-                char[] reg_sep = { ':' };
-                string pfd_freq_str = lines[1];
-                string[] reg_split = pfd_freq_str.Split(reg_sep);
+                string[] reg_split = lines[1].Split(':');
                 mainform.textBox_pfd_freq.Text = reg_split[1];
-                string pfdfreq = reg_split[1];
                 // Parsed with the current culture, so a file saved where the decimal separator
                 // differs may not convert.
-                pfd_freq = Convert.ToDouble(pfdfreq);
+                pfd_freq = Convert.ToDouble(reg_split[1]);
 
                 
                 Console.WriteLine(string.Format("re-writing to reg2,3,4"));
@@ -2631,7 +2624,6 @@ namespace ADRF6820
 
         private static void calc_synth()
         {
-            double vco_freq_test = 0;
             // When the VCO selection is the top index (3 for TC10, 4 for TC11), the user's
             // DIV4/DIV8 choice is kept and only vco_freq is derived. Otherwise both the divider
             // and the VCO core are chosen from the frequency bands below.
