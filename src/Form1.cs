@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CyUSB;
 
 
 namespace ADRF6820
@@ -28,28 +27,14 @@ namespace ADRF6820
             foreach (ComboBox list in lists) list.Items.AddRange(codes);
         }
 
-        /// <summary>
-        /// Most controls are public fields rather than properties, so code outside this class can
-        /// read and set them directly. Making one private or renaming it breaks any such access at
-        /// compile time. Each field is assigned only after the designer-generated setup runs, so
-        /// any use before that sees null.
-        /// </summary>
         public TextBox textbox_Address;
         public Button button_write;
         public TextBox textbox_write_Data;
         public Button button_read_dut;
         public TextBox textBox_read_data;
-        /// <summary>
-        /// These labels are private because nothing outside the form needs them; they only show
-        /// fixed captions beside the controls.
-        /// </summary>
         private Label label1;
         private Label label2;
         private Label label3;
-        /// <summary>
-        /// Each checkbox is a separate field with no grouping or ordering in the type. Any mapping
-        /// from a checkbox to a register bit lives in the code that reads it, not here.
-        /// </summary>
         public CheckBox checkbox_reg10_b04;
         public CheckBox checkbox_reg01_b5;
         public CheckBox checkbox_reg01_b4;
@@ -142,10 +127,6 @@ namespace ADRF6820
         private Label label_read_0x02;
         private Label label_read_0x60;
         private Label label_read_0x47;
-        /// <summary>
-        /// Each readback text box is an independent control. Adding a new readback address needs a
-        /// new field here and matching layout, with its label declared alongside.
-        /// </summary>
         public TextBox textBox_read_0x46;
         public TextBox textBox_read_0x45;
         public TextBox textBox_read_0x44;
@@ -164,11 +145,6 @@ namespace ADRF6820
         public TextBox textBox_read_0x1;
         public TextBox textBox_read_0x60;
         public TextBox textBox_read_0x47;
-        /// <summary>
-        /// button_write_txt and button_read_txt are separate controls from button_write and
-        /// button_read_dut. Each has its own click handling, so changing one leaves the other
-        /// unaffected.
-        /// </summary>
         public Button button_write_txt;
         public Button button_read_txt;
         public Button button_dut_to_gui;
@@ -263,19 +239,11 @@ namespace ADRF6820
         public CheckBox checkbox_reg10_b08;
         public CheckBox checkbox_reg10_b09;
         public CheckBox checkbox_reg10_b10;
-        /// <summary>
-        /// checkBox6 sits among the checkbox_reg10 fields but follows a different naming pattern.
-        /// Match controls by reference, not by name prefix.
-        /// </summary>
         public CheckBox checkBox6;
         public CheckBox checkbox_reg10_b01;
         public GroupBox groupBox_PWRDWN;
         public TextBox textBox_read_0x10;
         private Label label24;
-        /// <summary>
-        /// textBox2 and textBox3 are private while textBox1 and textBox4 are public, so only the
-        /// latter two are reachable from other classes.
-        /// </summary>
         private TextBox textBox2;
         public TextBox textBox1;
         private TextBox textBox3;
@@ -294,10 +262,6 @@ namespace ADRF6820
         private Label label58;
         private GroupBox groupBox7;
         public Label label59;
-        /// <summary>
-        /// button_dut_to_gui2 is a distinct control from button_dut_to_gui. Each raises its own
-        /// events, even if both trigger the same update.
-        /// </summary>
         public Button button_dut_to_gui2;
         private Label label36;
         public ComboBox combobox_dith_en;
@@ -312,14 +276,10 @@ namespace ADRF6820
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            // components stays null when the form created no container-owned components, so the
-            // null check avoids a NullReferenceException in that case.
             if (disposing && components != null)
             {
                 components.Dispose();
             }
-            // The base call runs whether or not components existed, so the Form still releases its
-            // window handle and child controls. Skipping it would leak them.
             base.Dispose(disposing);
         }
     }
