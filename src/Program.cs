@@ -29,7 +29,7 @@ namespace ADRF6820
         /// its contents belong to the most recent transfer.
         /// </summary>
         static int buf_len = 2;
-        static byte[] buf = new byte[2];
+        static byte[] buf = new byte[buf_len];
 
         static string ChipID;
         static string SIF;
