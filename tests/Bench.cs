@@ -72,10 +72,10 @@ namespace ADRF6820.Tests
             Plug(registers.Select(r => string.Format("0x{0:x2}:0x{1:x4}", r.Key, r.Value)).ToArray());
         }
 
-        /// <summary>A user's click on a check box: it toggles, then raises Click.</summary>
-        public static void Click(CheckBox box)
+        /// <summary>A user's click on a control; a check box toggles, then raises Click.</summary>
+        public static void Click(Control box)
         {
-            typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
         }
 
         /// <summary>A user typing text into a box and pressing Return.</summary>
@@ -98,6 +98,8 @@ namespace ADRF6820.Tests
                 if (dialog == null) return;
                 timer.Dispose();
                 List<Control> controls = Descendants(dialog).ToList();
+                // Mono opens the folder it remembers from an earlier run, or a missing Desktop: start from Personal.
+                Click(controls.First(c => c.Text == "Personal"));
                 Label caption = controls.OfType<Label>().First(l => l.Text == "File name:");
                 controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => Math.Abs(c.Top - caption.Top)).First().Text = path;
                 controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
